@@ -62,7 +62,6 @@ namespace KT_DM_LuongGiangVien
             // 
             // gridView1
             // 
-            this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsView.ShowGroupPanel = false;
             // 

@@ -33,7 +33,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : Component, ISupportInitialize
     {
         public string Name { get; set; }
-        public GridControl GridControl { get; set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
