@@ -20,8 +20,6 @@ namespace KT_DM_LuongGiangVien
             label_ChonPB.Text = NgonNgu.KeToan.chonPhongBan;
             groupControl1.Text = NgonNgu.KeToan.chonThang;
             label_Nam.Text = NgonNgu.KeToan.nam;
-            this.qLTDHDataSet.PhongBan.MAPHONGBANColumn.Caption = NgonNgu.KeToan.maPhongBan;
-            this.qLTDHDataSet.PhongBan.TENPHONGBANColumn.Caption = NgonNgu.KeToan.tenPhongBan;
             simpleButton_Thang1.Text = NgonNgu.KeToan.thang1; simpleButton_Thang2.Text = NgonNgu.KeToan.thang2; simpleButton_Thang3.Text = NgonNgu.KeToan.thang3; simpleButton_Thang4.Text = NgonNgu.KeToan.thang4;
             simpleButton_Thang5.Text = NgonNgu.KeToan.thang5; simpleButton_Thang6.Text = NgonNgu.KeToan.thang6; simpleButton_Thang7.Text = NgonNgu.KeToan.thang7; simpleButton_Thang8.Text = NgonNgu.KeToan.thang8;
             simpleButton_Thang9.Text = NgonNgu.KeToan.thang9; simpleButton_Thang10.Text = NgonNgu.KeToan.thang10; simpleButton_Thang11.Text = NgonNgu.KeToan.thang11; simpleButton_Thang12.Text = NgonNgu.KeToan.thang12;
