@@ -33,7 +33,7 @@ namespace KT_DM_LuongGiangVien
             this.textEdit_Nam = new DevExpress.XtraEditors.TextEdit();
             this.label_Nam = new DevExpress.XtraEditors.LabelControl();
             this.label_ChonPB = new DevExpress.XtraEditors.LabelControl();
-            this.comboBoxEdit_PhongBan = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.gridLookUpEdit_PhongBan = new DevExpress.XtraEditors.GridLookUpEdit();
             this.phongBanBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.qLTDHDataSet = new KT_DM_LuongGiangVien.QLTDHDataSet();
             this.gridLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -54,7 +54,7 @@ namespace KT_DM_LuongGiangVien
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.textEdit_Nam.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit_PhongBan.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEdit_PhongBan.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.phongBanBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.qLTDHDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEdit1View)).BeginInit();
@@ -67,7 +67,7 @@ namespace KT_DM_LuongGiangVien
             this.panelControl1.Controls.Add(this.textEdit_Nam);
             this.panelControl1.Controls.Add(this.label_Nam);
             this.panelControl1.Controls.Add(this.label_ChonPB);
-            this.panelControl1.Controls.Add(this.comboBoxEdit_PhongBan);
+            this.panelControl1.Controls.Add(this.gridLookUpEdit_PhongBan);
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl1.Location = new System.Drawing.Point(0, 0);
             this.panelControl1.Name = "panelControl1";
@@ -98,22 +98,22 @@ namespace KT_DM_LuongGiangVien
             this.label_ChonPB.TabIndex = 0;
             this.label_ChonPB.Text = "Chon Phong Ban";
             // 
-            // comboBoxEdit_PhongBan
+            // gridLookUpEdit_PhongBan
             // 
-            this.comboBoxEdit_PhongBan.Location = new System.Drawing.Point(97, 9);
-            this.comboBoxEdit_PhongBan.Name = "comboBoxEdit_PhongBan";
-            this.comboBoxEdit_PhongBan.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.gridLookUpEdit_PhongBan.Location = new System.Drawing.Point(97, 9);
+            this.gridLookUpEdit_PhongBan.Name = "gridLookUpEdit_PhongBan";
+            this.gridLookUpEdit_PhongBan.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.comboBoxEdit_PhongBan.Properties.DataSource = this.phongBanBindingSource;
-            this.comboBoxEdit_PhongBan.Properties.DisplayMember = "TENPHONGBAN";
-            this.comboBoxEdit_PhongBan.Properties.NullText = "";
-            this.comboBoxEdit_PhongBan.Properties.PopupSizeable = false;
-            this.comboBoxEdit_PhongBan.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
-            this.comboBoxEdit_PhongBan.Properties.ValueMember = "MAPHONGBAN";
-            this.comboBoxEdit_PhongBan.Properties.View = this.gridLookUpEdit1View;
-            this.comboBoxEdit_PhongBan.Size = new System.Drawing.Size(184, 20);
-            this.comboBoxEdit_PhongBan.TabIndex = 1;
-            this.comboBoxEdit_PhongBan.EditValueChanged += new System.EventHandler(this.comboBoxEdit_PhongBan_EditValueChanged);
+            this.gridLookUpEdit_PhongBan.Properties.DataSource = this.phongBanBindingSource;
+            this.gridLookUpEdit_PhongBan.Properties.DisplayMember = "TENPHONGBAN";
+            this.gridLookUpEdit_PhongBan.Properties.NullText = "";
+            this.gridLookUpEdit_PhongBan.Properties.PopupSizeable = false;
+            this.gridLookUpEdit_PhongBan.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.gridLookUpEdit_PhongBan.Properties.ValueMember = "MAPHONGBAN";
+            this.gridLookUpEdit_PhongBan.Properties.View = this.gridLookUpEdit1View;
+            this.gridLookUpEdit_PhongBan.Size = new System.Drawing.Size(184, 20);
+            this.gridLookUpEdit_PhongBan.TabIndex = 1;
+            this.gridLookUpEdit_PhongBan.EditValueChanged += new System.EventHandler(this.gridLookUpEdit_PhongBan_EditValueChanged);
             // 
             // phongBanBindingSource
             // 
@@ -279,7 +279,7 @@ namespace KT_DM_LuongGiangVien
             this.panelControl1.ResumeLayout(false);
             this.panelControl1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.textEdit_Nam.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit_PhongBan.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEdit_PhongBan.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.phongBanBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.qLTDHDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEdit1View)).EndInit();
@@ -308,7 +308,7 @@ namespace KT_DM_LuongGiangVien
         private DevExpress.XtraEditors.SimpleButton simpleButton_Thang4;
         private DevExpress.XtraEditors.SimpleButton simpleButton_Thang3;
         private DevExpress.XtraEditors.SimpleButton simpleButton_Thang2;
-        private DevExpress.XtraEditors.GridLookUpEdit comboBoxEdit_PhongBan;
+        private DevExpress.XtraEditors.GridLookUpEdit gridLookUpEdit_PhongBan;
         private DevExpress.XtraGrid.Views.Grid.GridView gridLookUpEdit1View;
         private QLTDHDataSet qLTDHDataSet;
         private System.Windows.Forms.BindingSource phongBanBindingSource;

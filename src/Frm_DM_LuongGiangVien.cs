@@ -24,7 +24,7 @@ namespace KT_DM_LuongGiangVien
             simpleButton_Thang5.Text = NgonNgu.KeToan.thang5; simpleButton_Thang6.Text = NgonNgu.KeToan.thang6; simpleButton_Thang7.Text = NgonNgu.KeToan.thang7; simpleButton_Thang8.Text = NgonNgu.KeToan.thang8;
             simpleButton_Thang9.Text = NgonNgu.KeToan.thang9; simpleButton_Thang10.Text = NgonNgu.KeToan.thang10; simpleButton_Thang11.Text = NgonNgu.KeToan.thang11; simpleButton_Thang12.Text = NgonNgu.KeToan.thang12;
             // The month buttons start disabled because every click handler reads
-            // comboBoxEdit_PhongBan.EditValue. They stay disabled until a department is picked.
+            // gridLookUpEdit_PhongBan.EditValue. They stay disabled until a department is picked.
             simpleButton_Thang1.Enabled = false; simpleButton_Thang2.Enabled = false; simpleButton_Thang3.Enabled = false; simpleButton_Thang4.Enabled = false;
             simpleButton_Thang5.Enabled = false; simpleButton_Thang6.Enabled = false; simpleButton_Thang7.Enabled = false; simpleButton_Thang8.Enabled = false;
             simpleButton_Thang9.Enabled = false; simpleButton_Thang10.Enabled = false; simpleButton_Thang11.Enabled = false; simpleButton_Thang12.Enabled = false;
@@ -37,11 +37,11 @@ namespace KT_DM_LuongGiangVien
             this.phongBanTableAdapter.Fill(this.qLTDHDataSet.PhongBan);
         }
 
-        private void comboBoxEdit_PhongBan_EditValueChanged(object sender, EventArgs e)
+        private void gridLookUpEdit_PhongBan_EditValueChanged(object sender, EventArgs e)
         {
             // NullText is empty, so empty text means no department is selected. Only a selection
             // enables the months and guarantees a non-null EditValue for the click handlers.
-            if (comboBoxEdit_PhongBan.Text != "")
+            if (gridLookUpEdit_PhongBan.Text != "")
             {
                 simpleButton_Thang1.Enabled = true; simpleButton_Thang2.Enabled = true; simpleButton_Thang3.Enabled = true; simpleButton_Thang4.Enabled = true;
                 simpleButton_Thang5.Enabled = true; simpleButton_Thang6.Enabled = true; simpleButton_Thang7.Enabled = true; simpleButton_Thang8.Enabled = true;
@@ -97,62 +97,62 @@ namespace KT_DM_LuongGiangVien
         {
             // EditValue holds the ValueMember column MAPHONGBAN, not the displayed TENPHONGBAN.
             // The year text has already been kept parseable by textEdit_Nam_EditValueChanged.
-            TinhLuongGV(1, int.Parse(textEdit_Nam.Text), comboBoxEdit_PhongBan.EditValue.ToString());
+            TinhLuongGV(1, int.Parse(textEdit_Nam.Text), gridLookUpEdit_PhongBan.EditValue.ToString());
         }
 
         private void simpleButton_Thang2_Click(object sender, EventArgs e)
         {
-            TinhLuongGV(2, int.Parse(textEdit_Nam.Text), comboBoxEdit_PhongBan.EditValue.ToString());
+            TinhLuongGV(2, int.Parse(textEdit_Nam.Text), gridLookUpEdit_PhongBan.EditValue.ToString());
         }
 
         private void simpleButton_Thang3_Click(object sender, EventArgs e)
         {
-            TinhLuongGV(3, int.Parse(textEdit_Nam.Text), comboBoxEdit_PhongBan.EditValue.ToString());
+            TinhLuongGV(3, int.Parse(textEdit_Nam.Text), gridLookUpEdit_PhongBan.EditValue.ToString());
         }
 
         private void simpleButton_Thang4_Click(object sender, EventArgs e)
         {
-            TinhLuongGV(4, int.Parse(textEdit_Nam.Text), comboBoxEdit_PhongBan.EditValue.ToString());
+            TinhLuongGV(4, int.Parse(textEdit_Nam.Text), gridLookUpEdit_PhongBan.EditValue.ToString());
         }
 
         private void simpleButton_Thang5_Click(object sender, EventArgs e)
         {
-            TinhLuongGV(5, int.Parse(textEdit_Nam.Text), comboBoxEdit_PhongBan.EditValue.ToString());
+            TinhLuongGV(5, int.Parse(textEdit_Nam.Text), gridLookUpEdit_PhongBan.EditValue.ToString());
         }
 
         private void simpleButton_Thang6_Click(object sender, EventArgs e)
         {
-            TinhLuongGV(6, int.Parse(textEdit_Nam.Text), comboBoxEdit_PhongBan.EditValue.ToString());
+            TinhLuongGV(6, int.Parse(textEdit_Nam.Text), gridLookUpEdit_PhongBan.EditValue.ToString());
         }
 
         private void simpleButton_Thang7_Click(object sender, EventArgs e)
         {
-            TinhLuongGV(7, int.Parse(textEdit_Nam.Text), comboBoxEdit_PhongBan.EditValue.ToString());
+            TinhLuongGV(7, int.Parse(textEdit_Nam.Text), gridLookUpEdit_PhongBan.EditValue.ToString());
         }
 
         private void simpleButton_Thang8_Click(object sender, EventArgs e)
         {
-            TinhLuongGV(8, int.Parse(textEdit_Nam.Text), comboBoxEdit_PhongBan.EditValue.ToString());
+            TinhLuongGV(8, int.Parse(textEdit_Nam.Text), gridLookUpEdit_PhongBan.EditValue.ToString());
         }
 
         private void simpleButton_Thang9_Click(object sender, EventArgs e)
         {
-            TinhLuongGV(9, int.Parse(textEdit_Nam.Text), comboBoxEdit_PhongBan.EditValue.ToString());
+            TinhLuongGV(9, int.Parse(textEdit_Nam.Text), gridLookUpEdit_PhongBan.EditValue.ToString());
         }
 
         private void simpleButton_Thang10_Click(object sender, EventArgs e)
         {
-            TinhLuongGV(10, int.Parse(textEdit_Nam.Text), comboBoxEdit_PhongBan.EditValue.ToString());
+            TinhLuongGV(10, int.Parse(textEdit_Nam.Text), gridLookUpEdit_PhongBan.EditValue.ToString());
         }
 
         private void simpleButton_Thang11_Click(object sender, EventArgs e)
         {
-            TinhLuongGV(11, int.Parse(textEdit_Nam.Text), comboBoxEdit_PhongBan.EditValue.ToString());
+            TinhLuongGV(11, int.Parse(textEdit_Nam.Text), gridLookUpEdit_PhongBan.EditValue.ToString());
         }
 
         private void simpleButton_Thang12_Click(object sender, EventArgs e)
         {
-            TinhLuongGV(12, int.Parse(textEdit_Nam.Text), comboBoxEdit_PhongBan.EditValue.ToString());
+            TinhLuongGV(12, int.Parse(textEdit_Nam.Text), gridLookUpEdit_PhongBan.EditValue.ToString());
         }
 
         /// <summary>

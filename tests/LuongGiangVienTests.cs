@@ -66,7 +66,7 @@ namespace KT_DM_LuongGiangVien.Tests
 
         private GridLookUpEdit PhongBan()
         {
-            return Field<GridLookUpEdit>(form, "comboBoxEdit_PhongBan");
+            return Field<GridLookUpEdit>(form, "gridLookUpEdit_PhongBan");
         }
 
         /// <summary>Types the year, clicks the month's button and closes the modal window that it opens, which it returns.</summary>
